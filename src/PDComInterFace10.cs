@@ -6,7 +6,7 @@ namespace PDIMain10
 		private void  TasteGedrueckt(System.Object Sender, System.Windows.Forms.KeyEventArgs E)
 		{
 			System.String aFileGoTo = Borland.Vcl.Units.SysUtils.GetEnvironmentVariable("TMP") + "\\ProDelphiDotNet.GoTo";
-			if (Borland.Vcl.Units.SysUtils.FileExists(aFileGoTo) == true)
+			if (Borland.Vcl.Units.SysUtils.FileExists(aFileGoTo))
 			{
 				System.String[] aLines = System.IO.File.ReadAllLines(aFileGoTo);
 				Borland.Vcl.Units.SysUtils.DeleteFile(aFileGoTo);

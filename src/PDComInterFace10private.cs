@@ -77,11 +77,10 @@ namespace PDIMain10
 		
 		public static void  IDERegister()
 		{
-			bool E = true;
 			PDIMain10.Units.PDIMain10.FormPDInterFace = new PDIMain10.TFormPDInterFace();
 			// The request file sits in the folder named by TMP and is deleted only if it exists.
 			System.String aFileDel = Borland.Vcl.Units.SysUtils.GetEnvironmentVariable("TMP") + "\\ProDelphiDotNet.GoTo";
-			if (Borland.Vcl.Units.SysUtils.FileExists(aFileDel) == E)
+			if (Borland.Vcl.Units.SysUtils.FileExists(aFileDel))
 			{
 				Borland.Vcl.Units.SysUtils.DeleteFile(aFileDel);
 			}
