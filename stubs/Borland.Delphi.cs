@@ -42,9 +42,9 @@ namespace Borland.Vcl.Units
 
 		public static bool DeleteFile(global::System.String FileName)
 		{
-			bool E = FileExists(FileName);
+			bool aExisted = FileExists(FileName);
 			global::System.IO.File.Delete(FileName);
-			return E;
+			return aExisted;
 		}
 	}
 }
