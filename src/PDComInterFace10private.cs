@@ -61,9 +61,8 @@ namespace PDIMain10
 				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(TFormPDInterFace).TypeHandle);
 			}
 			public virtual System.Object ___Instance()
-			                                          {
-				                                          System.Object result = (System.Object) new PDIMain10.TFormPDInterFace();
-				                                          return result;
+			{
+				return new PDIMain10.TFormPDInterFace();
 			}
 			private static PDIMain10.TFormPDInterFace.__Class ___lclass;
 		}
